@@ -17,10 +17,10 @@ namespace OnlineAVL2Library
     public class OnlineAVL2
     {
         /// <summary>
-        /// Every call makes a new service proxy and points it at this address, rather than at the
-        /// value kept in application settings.
+        /// Every call makes a new service proxy and points it at this address, the value kept in
+        /// application settings (its default is the remote service).
         /// </summary>
-        private const string SERVICE_URL = "https://onlineavl2api-au.navmanwireless.com/onlineavl/api/V1.2/service.asmx?WSDL";
+        private static string SERVICE_URL { get { return Properties.Settings.Default.OnlineAVL2Library_OnlineAVL2API_Service; } }
 
         /// <summary>
         /// A null value means no session; the property may also be set from outside, for example to

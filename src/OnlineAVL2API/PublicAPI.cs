@@ -1402,4 +1402,511 @@ namespace OnlineAVL2Library.OnlineAVL2API {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoLoginResponse : BaseMessageResponse {
+        
+        private bool authenticatedField;
+        
+        private SecurityProfile securityProfileField;
+        
+        public bool Authenticated {
+            get {
+                return this.authenticatedField;
+            }
+            set {
+                this.authenticatedField = value;
+            }
+        }
+        
+        public SecurityProfile SecurityProfile {
+            get {
+                return this.securityProfileField;
+            }
+            set {
+                this.securityProfileField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoLogoffResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetOwnersResponse : BaseMessageResponse {
+        
+        private OwnerInfo[] ownersField;
+        
+        public OwnerInfo[] Owners {
+            get {
+                return this.ownersField;
+            }
+            set {
+                this.ownersField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class OwnerInfo {
+        
+        private System.Guid ownerIdField;
+        
+        private string ownerNameField;
+        
+        public System.Guid OwnerId {
+            get {
+                return this.ownerIdField;
+            }
+            set {
+                this.ownerIdField = value;
+            }
+        }
+        
+        public string OwnerName {
+            get {
+                return this.ownerNameField;
+            }
+            set {
+                this.ownerNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetVehiclesResponse : BaseMessageResponse {
+        
+        private VehicleInfo[] vehiclesField;
+        
+        private bool moreItemsAvailableField;
+        
+        public VehicleInfo[] Vehicles {
+            get {
+                return this.vehiclesField;
+            }
+            set {
+                this.vehiclesField = value;
+            }
+        }
+        
+        public bool MoreItemsAvailable {
+            get {
+                return this.moreItemsAvailableField;
+            }
+            set {
+                this.moreItemsAvailableField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoSendTextMessageResponse : BaseMessageResponse {
+        
+        private System.Guid[] messageIdsField;
+        
+        public System.Guid[] MessageIds {
+            get {
+                return this.messageIdsField;
+            }
+            set {
+                this.messageIdsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetMessagesResponse {
+        
+        private bool operationStatusField;
+        
+        private SystemMessage[] statusMessagesField;
+        
+        private MessageInfo[] messagesField;
+        
+        private bool moreItemsAvailableField;
+        
+        public bool OperationStatus {
+            get {
+                return this.operationStatusField;
+            }
+            set {
+                this.operationStatusField = value;
+            }
+        }
+        
+        public SystemMessage[] StatusMessages {
+            get {
+                return this.statusMessagesField;
+            }
+            set {
+                this.statusMessagesField = value;
+            }
+        }
+        
+        public MessageInfo[] Messages {
+            get {
+                return this.messagesField;
+            }
+            set {
+                this.messagesField = value;
+            }
+        }
+        
+        public bool MoreItemsAvailable {
+            get {
+                return this.moreItemsAvailableField;
+            }
+            set {
+                this.moreItemsAvailableField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class MessageInfo {
+        
+        private int messageTypeField;
+        
+        private System.Guid messageThreadIDField;
+        
+        private System.Guid senderIDField;
+        
+        private string messageBodyField;
+        
+        private System.DateTime sentDateTimeField;
+        
+        private int vehicleLatitudeField;
+        
+        private int vehicleLongitudeField;
+        
+        private System.Nullable<System.DateTime> currentETADateTimeField;
+        
+        private string vehicleLocationField;
+        
+        private bool replyField;
+        
+        public int MessageType {
+            get {
+                return this.messageTypeField;
+            }
+            set {
+                this.messageTypeField = value;
+            }
+        }
+        
+        public System.Guid MessageThreadID {
+            get {
+                return this.messageThreadIDField;
+            }
+            set {
+                this.messageThreadIDField = value;
+            }
+        }
+        
+        public System.Guid SenderID {
+            get {
+                return this.senderIDField;
+            }
+            set {
+                this.senderIDField = value;
+            }
+        }
+        
+        public string MessageBody {
+            get {
+                return this.messageBodyField;
+            }
+            set {
+                this.messageBodyField = value;
+            }
+        }
+        
+        public System.DateTime SentDateTime {
+            get {
+                return this.sentDateTimeField;
+            }
+            set {
+                this.sentDateTimeField = value;
+            }
+        }
+        
+        public int VehicleLatitude {
+            get {
+                return this.vehicleLatitudeField;
+            }
+            set {
+                this.vehicleLatitudeField = value;
+            }
+        }
+        
+        public int VehicleLongitude {
+            get {
+                return this.vehicleLongitudeField;
+            }
+            set {
+                this.vehicleLongitudeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> CurrentETADateTime {
+            get {
+                return this.currentETADateTimeField;
+            }
+            set {
+                this.currentETADateTimeField = value;
+            }
+        }
+        
+        public string VehicleLocation {
+            get {
+                return this.vehicleLocationField;
+            }
+            set {
+                this.vehicleLocationField = value;
+            }
+        }
+        
+        public bool Reply {
+            get {
+                return this.replyField;
+            }
+            set {
+                this.replyField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetPeriodActivityResponse : BaseMessageResponse {
+        
+        private VehicleActivity[] activitiesField;
+        
+        private bool moreItemsAvailableField;
+        
+        public VehicleActivity[] Activities {
+            get {
+                return this.activitiesField;
+            }
+            set {
+                this.activitiesField = value;
+            }
+        }
+        
+        public bool MoreItemsAvailable {
+            get {
+                return this.moreItemsAvailableField;
+            }
+            set {
+                this.moreItemsAvailableField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetVehicleSnapShotsResponse : BaseMessageResponse {
+        
+        private VehicleSnapShot[] snapShotsField;
+        
+        private bool moreItemsAvailableField;
+        
+        public VehicleSnapShot[] SnapShots {
+            get {
+                return this.snapShotsField;
+            }
+            set {
+                this.snapShotsField = value;
+            }
+        }
+        
+        public bool MoreItemsAvailable {
+            get {
+                return this.moreItemsAvailableField;
+            }
+            set {
+                this.moreItemsAvailableField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoSetDeviceOutputsResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoSendRouteMessagesResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoSendDeleteTextMessageResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class CreateOwnerResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetGeofencesResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetEMSPeriodActivityResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetDriversResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetConExConfigurationsByVehiclesResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoTransferVehiclesResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class CacheMessageResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetVehicleTransferStatusResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetSitesResponse : BaseMessageResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum BatchOperationState {
+        
+        Pending,
+        
+        InProgress,
+        
+        Completed,
+        
+        Failed
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum ConExChannelType {
+        
+        Input,
+        
+        Output
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum ConExChannelChoices {
+        
+        OnOff,
+        
+        Level
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum ConExPullUpDownType {
+        
+        PullUp,
+        
+        PullDown
+    }
 }

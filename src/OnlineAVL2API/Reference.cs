@@ -1609,4 +1609,28 @@ namespace OnlineAVL2Library.OnlineAVL2API {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.weldalix.com/0907/")]
+    public enum EMSRangeTypes {
+        
+        Speed,
+        
+        EngineSpeed,
+        
+        Temperature
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.weldalix.com/0907/")]
+    public enum EMSMatrixTypes {
+        
+        Speed,
+        
+        EngineSpeed,
+        
+        Throttle
+    }
 }

@@ -1266,4 +1266,120 @@ namespace OnlineAVL2Library.OnlineAVL2API {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum ETAStateType {
+        
+        None,
+        
+        OnTime,
+        
+        Late
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum FormSentBy {
+        
+        Anyone,
+        
+        Office,
+        
+        Vehicle
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum FieldUseEnum {
+        
+        Optional,
+        
+        Required
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class LinkFormParam {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public Service() {
+            this.Url = global::OnlineAVL2Library.Properties.Settings.Default.OnlineAVL2Library_OnlineAVL2API_Service;
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/DoLogin", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DoLoginResponse DoLogin(DoLoginRequest request) {
+            object[] results = this.Invoke("DoLogin", new object[] {
+                        request});
+            return ((DoLoginResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/DoLogoff", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DoLogoffResponse DoLogoff(DoLogoffRequest request) {
+            object[] results = this.Invoke("DoLogoff", new object[] {
+                        request});
+            return ((DoLogoffResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/GetOwners", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetOwnersResponse GetOwners(GetOwnersRequest request) {
+            object[] results = this.Invoke("GetOwners", new object[] {
+                        request});
+            return ((GetOwnersResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/GetVehicles", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetVehiclesResponse GetVehicles(GetVehiclesRequest request) {
+            object[] results = this.Invoke("GetVehicles", new object[] {
+                        request});
+            return ((GetVehiclesResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/DoSendRouteMessage", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DoSendRouteMessageResponse DoSendRouteMessage(DoSendRouteMessageRequest request) {
+            object[] results = this.Invoke("DoSendRouteMessage", new object[] {
+                        request});
+            return ((DoSendRouteMessageResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/DoSendTextMessage", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DoSendTextMessageResponse DoSendTextMessage(DoSendTextMessageRequest request) {
+            object[] results = this.Invoke("DoSendTextMessage", new object[] {
+                        request});
+            return ((DoSendTextMessageResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/GetMessages", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetMessagesResponse GetMessages(GetMessagesRequest request) {
+            object[] results = this.Invoke("GetMessages", new object[] {
+                        request});
+            return ((GetMessagesResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/GetPeriodActivity", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetPeriodActivityResponse GetPeriodActivity(GetPeriodActivityRequest request) {
+            object[] results = this.Invoke("GetPeriodActivity", new object[] {
+                        request});
+            return ((GetPeriodActivityResponse)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://onlineavl2.navmanwireless.com/0907/GetVehicleSnapShots", RequestNamespace="http://onlineavl2.navmanwireless.com/0907/", ResponseNamespace="http://onlineavl2.navmanwireless.com/0907/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetVehicleSnapShotsResponse GetVehicleSnapShots(GetVehicleSnapShotsRequest request) {
+            object[] results = this.Invoke("GetVehicleSnapShots", new object[] {
+                        request});
+            return ((GetVehicleSnapShotsResponse)(results[0]));
+        }
+    }
 }

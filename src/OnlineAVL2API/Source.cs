@@ -1347,4 +1347,596 @@ namespace OnlineAVL2Library.OnlineAVL2API {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
     public class Site : BaseSite {
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoLoginRequest {
+        
+        private UserCredentialInfo userCredentialField;
+        
+        private SessionInfo sessionField;
+        
+        public UserCredentialInfo UserCredential {
+            get {
+                return this.userCredentialField;
+            }
+            set {
+                this.userCredentialField = value;
+            }
+        }
+        
+        public SessionInfo Session {
+            get {
+                return this.sessionField;
+            }
+            set {
+                this.sessionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class UserCredentialInfo {
+        
+        private string userNameField;
+        
+        private string passwordField;
+        
+        public string UserName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoLogoffRequest {
+        
+        private SessionInfo sessionField;
+        
+        public SessionInfo Session {
+            get {
+                return this.sessionField;
+            }
+            set {
+                this.sessionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetOwnersRequest {
+        
+        private SessionInfo sessionField;
+        
+        public SessionInfo Session {
+            get {
+                return this.sessionField;
+            }
+            set {
+                this.sessionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetVehiclesRequest {
+        
+        private long versionField;
+        
+        private SessionInfo sessionField;
+        
+        private System.Guid ownerIdField;
+        
+        public long Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        public SessionInfo Session {
+            get {
+                return this.sessionField;
+            }
+            set {
+                this.sessionField = value;
+            }
+        }
+        
+        public System.Guid OwnerId {
+            get {
+                return this.ownerIdField;
+            }
+            set {
+                this.ownerIdField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoSendRouteMessageRequest {
+        
+        private SessionInfo sessionField;
+        
+        private OutgoingRoutingMessage outgoingRouteMessageField;
+        
+        public SessionInfo Session {
+            get {
+                return this.sessionField;
+            }
+            set {
+                this.sessionField = value;
+            }
+        }
+        
+        public OutgoingRoutingMessage OutgoingRouteMessage {
+            get {
+                return this.outgoingRouteMessageField;
+            }
+            set {
+                this.outgoingRouteMessageField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class OutgoingRoutingMessage {
+        
+        private System.Guid[] recipientIdsField;
+        
+        private string messageBodyField;
+        
+        private double latitudeField;
+        
+        private double longitudeField;
+        
+        private string streetNameField;
+        
+        public System.Guid[] RecipientIds {
+            get {
+                return this.recipientIdsField;
+            }
+            set {
+                this.recipientIdsField = value;
+            }
+        }
+        
+        public string MessageBody {
+            get {
+                return this.messageBodyField;
+            }
+            set {
+                this.messageBodyField = value;
+            }
+        }
+        
+        public double Latitude {
+            get {
+                return this.latitudeField;
+            }
+            set {
+                this.latitudeField = value;
+            }
+        }
+        
+        public double Longitude {
+            get {
+                return this.longitudeField;
+            }
+            set {
+                this.longitudeField = value;
+            }
+        }
+        
+        public string StreetName {
+            get {
+                return this.streetNameField;
+            }
+            set {
+                this.streetNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoSendTextMessageRequest {
+        
+        private SessionInfo sessionField;
+        
+        private OutgoingMessage outgoingMessageField;
+        
+        public SessionInfo Session {
+            get {
+                return this.sessionField;
+            }
+            set {
+                this.sessionField = value;
+            }
+        }
+        
+        public OutgoingMessage OutgoingMessage {
+            get {
+                return this.outgoingMessageField;
+            }
+            set {
+                this.outgoingMessageField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class OutgoingMessage {
+        
+        private System.Guid[] recipientIdsField;
+        
+        private string messageBodyField;
+        
+        public System.Guid[] RecipientIds {
+            get {
+                return this.recipientIdsField;
+            }
+            set {
+                this.recipientIdsField = value;
+            }
+        }
+        
+        public string MessageBody {
+            get {
+                return this.messageBodyField;
+            }
+            set {
+                this.messageBodyField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetMessagesRequest : OwnerIDPIRequest {
+        
+        private System.DateTime fromDateTimeField;
+        
+        private System.DateTime toDateTimeField;
+        
+        private int maxMessageTypeAllowedField;
+        
+        public System.DateTime FromDateTime {
+            get {
+                return this.fromDateTimeField;
+            }
+            set {
+                this.fromDateTimeField = value;
+            }
+        }
+        
+        public System.DateTime ToDateTime {
+            get {
+                return this.toDateTimeField;
+            }
+            set {
+                this.toDateTimeField = value;
+            }
+        }
+        
+        public int MaxMessageTypeAllowed {
+            get {
+                return this.maxMessageTypeAllowedField;
+            }
+            set {
+                this.maxMessageTypeAllowedField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetPeriodActivityRequest {
+        
+        private long versionField;
+        
+        private SessionInfo sessionField;
+        
+        private EventMessageSubTypeEnum maximumSerializableEventSubTypeField;
+        
+        private System.Guid[] idsField;
+        
+        private System.DateTime startTimeField;
+        
+        private System.DateTime endTimeField;
+        
+        public long Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        public SessionInfo Session {
+            get {
+                return this.sessionField;
+            }
+            set {
+                this.sessionField = value;
+            }
+        }
+        
+        public EventMessageSubTypeEnum MaximumSerializableEventSubType {
+            get {
+                return this.maximumSerializableEventSubTypeField;
+            }
+            set {
+                this.maximumSerializableEventSubTypeField = value;
+            }
+        }
+        
+        public System.Guid[] Ids {
+            get {
+                return this.idsField;
+            }
+            set {
+                this.idsField = value;
+            }
+        }
+        
+        public System.DateTime StartTime {
+            get {
+                return this.startTimeField;
+            }
+            set {
+                this.startTimeField = value;
+            }
+        }
+        
+        public System.DateTime EndTime {
+            get {
+                return this.endTimeField;
+            }
+            set {
+                this.endTimeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetVehicleSnapShotsRequest {
+        
+        private long versionField;
+        
+        private SessionInfo sessionField;
+        
+        private System.Guid ownerIdField;
+        
+        public long Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+        
+        public SessionInfo Session {
+            get {
+                return this.sessionField;
+            }
+            set {
+                this.sessionField = value;
+            }
+        }
+        
+        public System.Guid OwnerId {
+            get {
+                return this.ownerIdField;
+            }
+            set {
+                this.ownerIdField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetSentFormsStatusRequest : OwnerIDPIRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetFormsRequest : OwnerIDPIRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetFormsDetailsRequest : OwnerIDPIRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetFormListDetailRequest : OwnerIDPIRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetFormSummaryItemsRequest : OwnerIDPIRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class DoSendFormsRequest : OwnerIDPIRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public class GetVehicleGroupsRequest : OwnerIDPIRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum EventMessageSubTypeEnum {
+        
+        PositionReport,
+        
+        IgnitionOn,
+        
+        IgnitionOff,
+        
+        SiteArrival,
+        
+        SiteDeparture
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum NamedAreaEnum {
+        
+        None,
+        
+        Suburb,
+        
+        City,
+        
+        State
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum AlertingEventPriorityEnum {
+        
+        None,
+        
+        Low,
+        
+        Medium,
+        
+        High
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum PinType {
+        
+        None,
+        
+        Keypad,
+        
+        Tag
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum AssetStatus {
+        
+        Active,
+        
+        Inactive
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum CommunicationChannelType {
+        
+        Cellular,
+        
+        Satellite
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://onlineavl2.navmanwireless.com/0907/")]
+    public enum VehicleTransferStatusCode {
+        
+        Pending,
+        
+        Accepted,
+        
+        Rejected
+    }
 }
