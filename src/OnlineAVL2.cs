@@ -37,8 +37,8 @@ namespace OnlineAVL2Library
         {
             get
             {
-                // A session counts as active once Login has stored it; Logoff does not clear it,
-                // so IsActive stays true after a successful logoff.
+                // A session counts as active once Login has stored it, until a successful Logoff
+                // clears it.
                 return (CurrentSession != null);
             }
         }
@@ -85,6 +85,8 @@ namespace OnlineAVL2Library
             {
                 throw new ApplicationException(GetExceptionMessage(response, "Logoff failed.", response.StatusMessage));
             }
+            // The session has ended at the service, so it is no longer kept.
+            this.CurrentSession = null;
         }
 
         public Guid GetOwnerId(string ownerName)
