@@ -21,7 +21,8 @@ namespace OnlineAVL2Service
         {
             using (var stream = File.OpenRead(path))
             {
-                return (ServiceData)new XmlSerializer(typeof(ServiceData)).Deserialize(stream);
+                // The proxy's classes name the service's namespace; the data file takes it as its own.
+                return (ServiceData)new XmlSerializer(typeof(ServiceData), StandInService.Namespace).Deserialize(stream);
             }
         }
     }

@@ -32,6 +32,11 @@ namespace OnlineAVL2Service
         /// <summary>The live sessions, each with the name of the user who holds it.</summary>
         public Dictionary<Guid, string> Sessions { get; } = new Dictionary<Guid, string>();
 
+        /// <summary>The messages sent to vehicles, one for each recipient, oldest first.</summary>
+        public List<KeptMessage> SentMessages { get; } = new List<KeptMessage>();
+
+        private int lastRecordId;
+
         public void Start()
         {
             listener.Start();
@@ -131,6 +136,10 @@ namespace OnlineAVL2Service
             {
                 case "DoLogin": return DoLogin((DoLoginRequest)request);
                 case "DoLogoff": return DoLogoff((DoLogoffRequest)request);
+                case "GetOwners": return GetOwners();
+                case "GetVehicles": return GetVehicles((GetVehiclesRequest)request);
+                case "DoSendTextMessage": return DoSendTextMessage((DoSendTextMessageRequest)request);
+                case "DoSendRouteMessage": return DoSendRouteMessage((DoSendRouteMessageRequest)request);
                 default: throw new InvalidOperationException("Not served by the stand-in: " + operation);
             }
         }
@@ -150,6 +159,16 @@ namespace OnlineAVL2Service
         private static object Status(Type responseType, bool operationStatus, string message)
         {
             return Status(responseType, operationStatus, new SystemMessage { ExceptionMessage = message });
+        }
+
+        /// <summary>
+        /// The page that Version names, counted from 0, and whether a later page holds items.
+        /// </summary>
+        private T[] Page<T>(IEnumerable<T> items, long version, out bool moreItemsAvailable)
+        {
+            var all = items.ToList();
+            moreItemsAvailable = all.Count > (version + 1) * Data.PageSize;
+            return all.Skip((int)(version * Data.PageSize)).Take(Data.PageSize).ToArray();
         }
 
         private static T Ok<T>()
@@ -185,5 +204,79 @@ namespace OnlineAVL2Service
             Sessions.Remove(request.Session.SessionId);
             return Ok<DoLogoffResponse>();
         }
+
+        private GetOwnersResponse GetOwners()
+        {
+            var response = Ok<GetOwnersResponse>();
+            response.Owners = Data.Owners.ToArray();
+            return response;
+        }
+
+        private GetVehiclesResponse GetVehicles(GetVehiclesRequest request)
+        {
+            var response = Ok<GetVehiclesResponse>();
+            bool more;
+            response.Vehicles = Page(Data.Vehicles.Where(v => v.OwnerId == request.OwnerId), request.Version, out more);
+            response.MoreItemsAvailable = more;
+            return response;
+        }
+
+        private DoSendTextMessageResponse DoSendTextMessage(DoSendTextMessageRequest request)
+        {
+            var message = request.OutgoingMessage;
+            var unknown = UnknownRecipient(message.RecipientIds);
+            if (unknown != null) return (DoSendTextMessageResponse)Status(typeof(DoSendTextMessageResponse), false, unknown);
+            var response = Ok<DoSendTextMessageResponse>();
+            response.MessageIds = Keep(message.RecipientIds, message.MessageBody, null);
+            return response;
+        }
+
+        private DoSendRouteMessageResponse DoSendRouteMessage(DoSendRouteMessageRequest request)
+        {
+            var message = request.OutgoingRouteMessage;
+            var unknown = UnknownRecipient(message.RecipientIds);
+            if (unknown != null) return (DoSendRouteMessageResponse)Status(typeof(DoSendRouteMessageResponse), false, unknown);
+            var response = Ok<DoSendRouteMessageResponse>();
+            response.MessageIds = Keep(message.RecipientIds, message.MessageBody, message);
+            response.VehicleIds = message.RecipientIds;
+            response.RecordId = ++lastRecordId;
+            return response;
+        }
+
+        /// <summary>The message that refuses the first recipient that is no vehicle, or null.</summary>
+        private string UnknownRecipient(Guid[] recipientIds)
+        {
+            foreach (var id in recipientIds)
+            {
+                if (!Data.Vehicles.Any(v => v.VehicleId == id)) return "No vehicle has the id " + id + ".";
+            }
+            return null;
+        }
+
+        private Guid[] Keep(Guid[] recipientIds, string body, OutgoingRoutingMessage route)
+        {
+            return recipientIds.Select(id =>
+            {
+                var kept = new KeptMessage { MessageId = Guid.NewGuid(), VehicleId = id, MessageBody = body, SentDateTime = DateTime.UtcNow, Route = route };
+                SentMessages.Add(kept);
+                return kept.MessageId;
+            }).ToArray();
+        }
+    }
+
+    /// <summary>A message sent to a vehicle through the stand-in; it is not a reply.</summary>
+    public class KeptMessage
+    {
+        public Guid MessageId { get; set; }
+
+        public Guid VehicleId { get; set; }
+
+        public string MessageBody { get; set; }
+
+        /// <summary>When it was sent, in UTC.</summary>
+        public DateTime SentDateTime { get; set; }
+
+        /// <summary>The route message's position and street; null for a text message.</summary>
+        public OutgoingRoutingMessage Route { get; set; }
     }
 }
