@@ -238,7 +238,7 @@ namespace OnlineAVL2Library
         {
             // The end of the range is the current UTC time written as a culture-formatted string,
             // which the overload below parses back with DateTime.Parse.
-            return GetMessages(ownerName, fromDateTime, DateTime.UtcNow.ToString(), 6);
+            return GetMessages(ownerName, fromDateTime, DateTime.UtcNow.ToString(), maxMessageTypeAllowed);
         }
 
         public string GetMessages(string ownerName, string fromDateTime, string toDateTime, int maxMessageTypeAllowed)

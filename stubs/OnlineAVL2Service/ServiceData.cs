@@ -1,4 +1,5 @@
-// The stand-in's data file, read with XmlSerializer: users, owners, vehicles and the page size.
+// The stand-in's data file, read with XmlSerializer: users, owners, vehicles, the vehicles' replies
+// and activity records, and the page size.
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
@@ -16,6 +17,13 @@ namespace OnlineAVL2Service
         public List<OwnerInfo> Owners { get; set; } = new List<OwnerInfo>();
 
         public List<VehicleInfo> Vehicles { get; set; } = new List<VehicleInfo>();
+
+        /// <summary>Messages from vehicles; SenderID names the vehicle.</summary>
+        public List<MessageInfo> Replies { get; set; } = new List<MessageInfo>();
+
+        /// <summary>What the vehicles reported; VehicleID names the vehicle.</summary>
+        [XmlArrayItem(Namespace = "http://onlineavl2.weldalix.com/0907/")]
+        public List<VehicleActivity> Activities { get; set; } = new List<VehicleActivity>();
 
         public static ServiceData Load(string path)
         {

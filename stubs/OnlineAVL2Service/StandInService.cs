@@ -140,6 +140,9 @@ namespace OnlineAVL2Service
                 case "GetVehicles": return GetVehicles((GetVehiclesRequest)request);
                 case "DoSendTextMessage": return DoSendTextMessage((DoSendTextMessageRequest)request);
                 case "DoSendRouteMessage": return DoSendRouteMessage((DoSendRouteMessageRequest)request);
+                case "GetMessages": return GetMessages((GetMessagesRequest)request);
+                case "GetPeriodActivity": return GetPeriodActivity((GetPeriodActivityRequest)request);
+                case "GetVehicleSnapShots": return GetVehicleSnapShots((GetVehicleSnapShotsRequest)request);
                 default: throw new InvalidOperationException("Not served by the stand-in: " + operation);
             }
         }
@@ -261,6 +264,81 @@ namespace OnlineAVL2Service
                 SentMessages.Add(kept);
                 return kept.MessageId;
             }).ToArray();
+        }
+
+        private GetMessagesResponse GetMessages(GetMessagesRequest request)
+        {
+            var vehicleIds = OwnerVehicleIds(request.OwnerId);
+            // A message sent to a vehicle comes back as type 0, with no sender vehicle.
+            var sent = SentMessages.Where(m => vehicleIds.Contains(m.VehicleId)).Select(m => new MessageInfo
+            {
+                MessageThreadID = m.MessageId,
+                MessageBody = m.MessageBody,
+                SentDateTime = m.SentDateTime,
+            });
+            var messages = Data.Replies.Where(m => vehicleIds.Contains(m.SenderID)).Concat(sent)
+                .Where(m => InPeriod(m.SentDateTime, request.FromDateTime, request.ToDateTime) && m.MessageType <= request.MaxMessageTypeAllowed)
+                .OrderBy(m => Utc(m.SentDateTime));
+            var response = Ok<GetMessagesResponse>();
+            bool more;
+            response.Messages = Page(messages, request.Version, out more);
+            response.MoreItemsAvailable = more;
+            return response;
+        }
+
+        private GetPeriodActivityResponse GetPeriodActivity(GetPeriodActivityRequest request)
+        {
+            var activities = Data.Activities
+                .Where(a => request.Ids.Contains(a.VehicleID) && InPeriod(a.ActivityDateTime, request.StartTime, request.EndTime) && a.EventSubType <= request.MaximumSerializableEventSubType)
+                .OrderBy(a => Utc(a.ActivityDateTime));
+            var response = Ok<GetPeriodActivityResponse>();
+            bool more;
+            response.Activities = Page(activities, request.Version, out more);
+            response.MoreItemsAvailable = more;
+            return response;
+        }
+
+        private GetVehicleSnapShotsResponse GetVehicleSnapShots(GetVehicleSnapShotsRequest request)
+        {
+            var vehicleIds = OwnerVehicleIds(request.OwnerId);
+            var snapShots = Data.Activities.Where(a => vehicleIds.Contains(a.VehicleID))
+                .GroupBy(a => a.VehicleID)
+                .Select(g => g.OrderBy(a => Utc(a.ActivityDateTime)).Last())
+                .Select(a => new VehicleSnapShot
+                {
+                    VehicleId = a.VehicleID,
+                    ActivityDateTime = a.ActivityDateTime,
+                    Latitude = a.Latitude,
+                    Longitude = a.Longitude,
+                    Location = a.Location,
+                    IgnitionOn = a.IgnitionOn,
+                    Speed = a.Speed,
+                    EventSubType = a.EventSubType,
+                    ODOMeter = a.ODOMeter,
+                    DriverID = a.DriverID,
+                });
+            var response = Ok<GetVehicleSnapShotsResponse>();
+            bool more;
+            response.SnapShots = Page(snapShots, request.Version, out more);
+            response.MoreItemsAvailable = more;
+            return response;
+        }
+
+        private HashSet<Guid> OwnerVehicleIds(Guid ownerId)
+        {
+            return new HashSet<Guid>(Data.Vehicles.Where(v => v.OwnerId == ownerId).Select(v => v.VehicleId));
+        }
+
+        /// <summary>Whether a time lies from start to end, both included.</summary>
+        private static bool InPeriod(DateTime time, DateTime start, DateTime end)
+        {
+            return Utc(start) <= Utc(time) && Utc(time) <= Utc(end);
+        }
+
+        /// <summary>A time in UTC; one that names no zone, as the data file's and callers' do, is UTC already.</summary>
+        private static DateTime Utc(DateTime time)
+        {
+            return time.Kind == DateTimeKind.Unspecified ? DateTime.SpecifyKind(time, DateTimeKind.Utc) : time.ToUniversalTime();
         }
     }
 

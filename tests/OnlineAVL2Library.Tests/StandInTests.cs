@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using OnlineAVL2Service;
 using Xunit;
 
@@ -22,6 +24,8 @@ namespace OnlineAVL2Library.Tests
 
         protected StandInTests()
         {
+            // The lines the library writes format numbers and times in the current culture.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             var port = ((IPEndPoint)probe.LocalEndpoint).Port;
