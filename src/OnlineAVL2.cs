@@ -138,6 +138,8 @@ namespace OnlineAVL2Library
                 var vehicle = response.Vehicles.FirstOrDefault(v => v.DisplayName == vehicleDisplayName);
                 if (vehicle == null)
                 {
+                    // A name not on this page is looked for on the pages after it.
+                    if (response.MoreItemsAvailable) return GetVehicleId(version + 1, ownerId, vehicleDisplayName);
                     throw new ApplicationException(string.Format("Vehicle ID not found: [{0}]", vehicleDisplayName));
                 }
                 else
@@ -150,9 +152,8 @@ namespace OnlineAVL2Library
         public string SendRouteMessage(string ownerName, string vehicleDisplayName, string messageBody, double latitude, double longitude, string streetName)
         {
             var ownerId = GetOwnerId(ownerName);
-            // Version 0 asks only for the first page of vehicles, so a display name that appears
-            // only on a later page is reported as not found. Both lookups match names exactly and
-            // case-sensitively, and the first match wins.
+            // Version 0 starts the vehicle search at the first page and goes on through the later
+            // ones. Both lookups match names exactly and case-sensitively, and the first match wins.
             var vehicleId = GetVehicleId(0, ownerId, vehicleDisplayName);
             return SendRouteMessage(vehicleId, messageBody, latitude, longitude, streetName);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace OnlineAVL2Library.Tests
@@ -8,6 +9,7 @@ namespace OnlineAVL2Library.Tests
         private static readonly Guid HarbourFreight = new Guid("11111111-0000-0000-0000-000000000001");
         private static readonly Guid CityCouriers = new Guid("11111111-0000-0000-0000-000000000002");
         private static readonly Guid Truck02 = new Guid("22222222-0000-0000-0000-000000000002");
+        private static readonly Guid Truck03 = new Guid("22222222-0000-0000-0000-000000000003");
 
         public LookupAndSendTests()
         {
@@ -80,13 +82,14 @@ namespace OnlineAVL2Library.Tests
         }
 
         [Fact]
-        public void GetVehicleIdLooksOnlyAtThePageItNames()
+        public void TextAndRouteMessagesReachAVehicleListedOnALaterPage()
         {
             Service.Data.PageSize = 2;
 
-            Assert.Equal(new Guid("22222222-0000-0000-0000-000000000003"), Avl.GetVehicleId(1, HarbourFreight, "Truck 03"));
-            var error = Assert.Throws<ApplicationException>(() => Avl.GetVehicleId(0, HarbourFreight, "Truck 03"));
-            Assert.Equal("Vehicle ID not found: [Truck 03]", error.Message);
+            Avl.SendTextMessage("Harbour Freight", "Truck 03", "Load at dock 4");
+            Avl.SendRouteMessage("Harbour Freight", "Truck 03", "Deliver here", -33.8612, 151.2108, "Alfred Street");
+
+            Assert.Equal(new[] { Truck03, Truck03 }, Service.SentMessages.Select(m => m.VehicleId));
         }
     }
 }
