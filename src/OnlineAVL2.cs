@@ -59,7 +59,7 @@ namespace OnlineAVL2Library
             // other outcome throws, and the previous session is kept.
             if (response == null || !response.OperationStatus || !response.Authenticated)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "Login failed.", response.StatusMessage));
+                throw new ApplicationException(GetExceptionMessage(response, "Login failed.", response?.StatusMessage));
             }
             else
             {
@@ -83,7 +83,7 @@ namespace OnlineAVL2Library
             var response = service.DoLogoff(request);
             if (response == null || !response.OperationStatus)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "Logoff failed.", response.StatusMessage));
+                throw new ApplicationException(GetExceptionMessage(response, "Logoff failed.", response?.StatusMessage));
             }
             // The session has ended at the service, so it is no longer kept.
             this.CurrentSession = null;
@@ -100,7 +100,7 @@ namespace OnlineAVL2Library
             var response = service.GetOwners(request);
             if (response == null || !response.OperationStatus)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "GetOwners failed.", response.StatusMessage));
+                throw new ApplicationException(GetExceptionMessage(response, "GetOwners failed.", response?.StatusMessage));
             }
             else
             {
@@ -131,7 +131,7 @@ namespace OnlineAVL2Library
             var response = service.GetVehicles(request);
             if (response == null || !response.OperationStatus)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "GetVehicles failed.", response.StatusMessage));
+                throw new ApplicationException(GetExceptionMessage(response, "GetVehicles failed.", response?.StatusMessage));
             }
             else
             {
@@ -178,7 +178,7 @@ namespace OnlineAVL2Library
             var response = service.DoSendRouteMessage(request);
             if (response == null || !response.OperationStatus)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "DoSendRouteMessage failed.", response.StatusMessage));
+                throw new ApplicationException(GetExceptionMessage(response, "DoSendRouteMessage failed.", response?.StatusMessage));
             }
             else
             {
@@ -218,7 +218,7 @@ namespace OnlineAVL2Library
             var response = service.DoSendTextMessage(request);
             if (response == null || !response.OperationStatus)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "DoSendTextMessage failed.", response.StatusMessage));
+                throw new ApplicationException(GetExceptionMessage(response, "DoSendTextMessage failed.", response?.StatusMessage));
             }
             else
             {
@@ -283,7 +283,7 @@ namespace OnlineAVL2Library
             var response = service.GetMessages(request);
             if (response == null || !response.OperationStatus)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "GetMessages failed.", response.StatusMessages));
+                throw new ApplicationException(GetExceptionMessage(response, "GetMessages failed.", response?.StatusMessages));
             }
             else
             {
@@ -372,7 +372,7 @@ namespace OnlineAVL2Library
             var response = service.GetPeriodActivity(request);
             if (response == null || !response.OperationStatus)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "GetPeriodActivity failed.", response.StatusMessage));
+                throw new ApplicationException(GetExceptionMessage(response, "GetPeriodActivity failed.", response?.StatusMessage));
             }
             else
             {
@@ -449,7 +449,7 @@ namespace OnlineAVL2Library
                 response = service.GetVehicles(request);
                 if (response == null || !response.OperationStatus)
                 {
-                    throw new ApplicationException(GetExceptionMessage(response, "GetVehicles failed.", response.StatusMessage));
+                    throw new ApplicationException(GetExceptionMessage(response, "GetVehicles failed.", response?.StatusMessage));
                 }
                 else
                 {
@@ -496,7 +496,7 @@ namespace OnlineAVL2Library
             var response = service.GetVehicleSnapShots(request);
             if (response == null || !response.OperationStatus)
             {
-                throw new ApplicationException(GetExceptionMessage(response, "GetVehicleSnapShots failed.", response.StatusMessage));
+                throw new ApplicationException(GetExceptionMessage(response, "GetVehicleSnapShots failed.", response?.StatusMessage));
             }
             else
             {
