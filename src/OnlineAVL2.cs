@@ -464,7 +464,7 @@ namespace OnlineAVL2Library
             return dict;
         }
 
-         public string GetVehicleSnapShots(string ownerName)
+        public string GetVehicleSnapShots(string ownerName)
         {
             var ownerId = GetOwnerId(ownerName);
             var dict = GetVehicleDictionary(ownerId);
